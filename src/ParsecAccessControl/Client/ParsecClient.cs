@@ -1,0 +1,480 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using System.Threading.Tasks;
+using ParsecAccessControl.WebIntegrationService;
+using ParsecAccessControlPlugin.Client;
+using ParsecAccessControlPlugin.Configuration;
+using VideoOS.Platform.AccessControl.Plugin;
+
+namespace ParsecAccessControl.Client
+{
+    internal class ParsecClient
+    {
+        #region Termsmaska sobitiy
+        private static uint _criticalEvents = 0x00000010;
+        private static uint _guardFireAlarm = 0x00000020;
+        private static uint _noAccess = 0x00000040;
+        private static uint _nonAuthorisedAccess = 0x00000080;
+        private static uint _authorisedEnter = 0x00000100;
+        private static uint _authorisedExit = 0x00000200;
+        private static uint _accessGranted = 0x00000400;
+        private static uint _accessControl = 0x00000800;
+        private static uint _noAccessOnEnter = 0x00010000;
+        private static uint _noAccessOnExit = 0x00020000;
+        static uint _filterEvent = _criticalEvents | _guardFireAlarm | _noAccess | _nonAuthorisedAccess |
+                                        _authorisedEnter | _authorisedExit | _accessGranted | _accessControl | _noAccessOnEnter | _noAccessOnExit;
+        #endregion
+
+        private readonly SystemProperties _systemProperties;
+        private readonly BasicHttpBinding _binding;
+        private Session _session;
+        private int _eventMonitorIndex = 0;
+
+        public string ServerId { get; set; }
+
+        private CancellationTokenSource _cts = null;
+        private readonly object _ctsLock = new object();
+        private IntegrationServiceSoapClient _client = null;
+        private readonly object _clientLock = new object();
+        private bool _connected = false;
+
+
+        #region Events
+        public event EventHandler Connected = delegate {};
+        public event EventHandler Disconnected = delegate { };
+        public event EventHandler<StateChangedEventArgs> StateChanged = delegate { };
+        public event EventHandler<EventTriggeredEventArgs> EventTriggered = delegate { };
+        public event EventHandler<CredentialHolderChangedEventArgs> CredentialHolderChanged = delegate { };
+        public event EventHandler<UserRightsChangedEventArgs> UserRightsChanged = delegate { };
+        public event EventHandler<AlarmClearedEventArgs> AlarmCleared = delegate { };
+        #endregion
+
+        Dictionary<Guid, HardwareState> stateTerritory = new Dictionary<Guid, HardwareState>();
+
+        ArrayOfGuid guids = new ArrayOfGuid();
+
+        public ParsecClient(SystemProperties systemProperties)
+        {
+            _systemProperties = systemProperties;
+
+            _binding = new BasicHttpBinding();
+            _binding.MaxReceivedMessageSize = 500000000;
+            _binding.MaxBufferPoolSize = 500000000;
+            _binding.ReaderQuotas.MaxArrayLength = 500000000;
+            _binding.ReaderQuotas.MaxBytesPerRead = 500000000;
+            _binding.ReaderQuotas.MaxNameTableCharCount = 500000000;
+            _binding.ReaderQuotas.MaxDepth = 500000000;
+            _binding.ReaderQuotas.MaxStringContentLength = 500000000;
+        }
+        public void StartEventPolling()
+        {
+            CancellationToken cancellationToken;
+
+            ACUtil.Log(false, "ParsecACPlugin.ParsecClient", "StartEventPolling applied.");
+
+            lock (_ctsLock)
+            {
+                if (_cts != null)
+                {
+                    _cts.Cancel();
+                }
+                _cts = new CancellationTokenSource();
+                cancellationToken = _cts.Token;
+            }
+
+            Task.Run(() => EventPollingAsync(cancellationToken));
+        }
+
+        public void StopEventPolling()
+        {
+            lock (_ctsLock)
+            {
+                _cts?.Cancel();
+            }
+        }
+
+        private async Task EventPollingAsync(CancellationToken cancellationToken)
+        {
+            while (!cancellationToken.IsCancellationRequested)
+            {
+                try
+                {
+                    if (!_connected)
+                    {
+                        _connected = true;
+                        Connected(this, EventArgs.Empty);
+
+
+                        stateTerritory.Clear();
+
+                        var res = await GetDoorsAsync();
+
+                        var doors = res.Body.GetTerritoriesHierarhyResult.Cast<TerritoryWithComponent>().Where(x => (x.FEATURE_MASK & 0x1) == 0x1 || (x.FEATURE_MASK & 0x80) == 0x80);
+
+                        foreach (var door in doors)
+                        {
+                            if (stateTerritory.ContainsKey(door.ID)) continue;
+                            stateTerritory.Add(door.ID, new HardwareState());
+                            stateTerritory[door.ID].State = 0x40000000;
+                            stateTerritory[door.ID].TerritoryID = door.ID;
+                        }
+
+                        guids.Clear();
+
+                        guids.AddRange(stateTerritory.Select(x => x.Key));
+                    }
+
+                    HardwareState[] states = _client.GetHardwareState(_session.SessionID, guids);
+
+                    var staetChanged = new List<ACState>();
+
+                    foreach (HardwareState state in states)
+                    {
+                        if (!stateTerritory.ContainsKey(state.TerritoryID)) continue;
+                        if (stateTerritory[state.TerritoryID].State == state.State) continue;
+                        stateTerritory[state.TerritoryID].State = state.State;
+                        staetChanged.Add(TypeConverter.ToACState(stateTerritory[state.TerritoryID]));
+                    }
+
+
+                    if (staetChanged.Count > 0)
+                    {
+                        StateChanged(this, new StateChangedEventArgs(staetChanged));
+                    }
+
+
+                    ArrayOfString data = _client.GetHardwareEvents(_session.SessionID, _eventMonitorIndex);
+                    ArrayOfString data_resolved = _client.GetHardwareEventsResolved(_session.SessionID, _eventMonitorIndex);
+
+                    for (int i = 0; i < data.Count; i++)
+                    {
+                        dynamic json = DynamicJson.Parse(data[i]);
+                        dynamic json_resolved = DynamicJson.Parse(data_resolved[i]);
+
+
+                        if (json.ID != json_resolved.ID) throw new Exception("Несовпадение ID события!");
+
+                        if (json.Index != json_resolved.Index) throw new Exception("Несовпадение индекса события!");
+
+                        if (json.Date != json_resolved.Date) throw new Exception("Несовпадение даты события!");
+
+                        if (json.Component != json_resolved.Component.Raw) throw new Exception("Несовпадение источника события!");
+
+                        DateTime eventDate = DateTime.Parse(json.Date).ToLocalTime();
+
+                        try
+                        {
+                            string TerritoriesId = json_resolved.Territories[0]?.Raw;
+                            string codeId = json_resolved.Code.Raw.ToString();
+                            string userId = json_resolved.User.Raw.ToString();
+
+                            Guid UserID = Guid.Empty;
+
+                            try
+                            {
+                                UserID = new Guid(userId);
+                            }
+                            catch { }
+
+
+                            ACEvent acEvent = TypeConverter.ToACEvent(codeId, TerritoriesId, eventDate, null, json_resolved.Code.Resolved, null);
+
+                            if (UserID != Guid.Empty)
+                            {
+                                acEvent = TypeConverter.ToACEvent(codeId, TerritoriesId, eventDate, null, json_resolved.Code.Resolved, new List<string>() { userId });
+                            }
+                            EventTriggered(this, new EventTriggeredEventArgs(acEvent));
+                        }
+                        catch (Exception)
+                        {
+                            continue;
+                        }
+
+                        _eventMonitorIndex = int.Parse(json.Index.ToString());
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    if (_connected)
+                    {
+                        _connected = false;
+                        ACUtil.Log(true, "ParsecACPlugin.ParsecClient", "Connection to " + _systemProperties.Address + " failed: " + ex.Message);
+                        Disconnected(this, EventArgs.Empty);
+                    }
+                }
+
+
+                try
+                {
+                    await Task.Delay(_systemProperties.EventPollingPeriodMs, cancellationToken);
+                }
+                catch (OperationCanceledException)
+                {
+                    // task cancelled. Just ignore.
+                }
+            }
+
+            _connected = false;
+            ACUtil.Log(false, "ParsecACPlugin.ParsecClient", "Connection to " + _systemProperties.Address + " closed.");
+        }
+
+        internal TransactionType[] GetTransactionTypes()
+        {
+            return _client.GetTransactionTypes(_session.SessionID, _filterEvent);
+        }
+
+        public void Close()
+        {
+            lock (_clientLock)
+            {
+                if (_client != null)
+                {
+                    try
+                    {
+                        if (_client.State == CommunicationState.Opened)
+                        {
+                            _client.Close();
+                        }
+                        _client.Abort();
+                    }
+                    catch
+                    {
+                        // ignore
+                    }
+                }
+            }
+        }
+
+        public bool CheckCredentials(string username, string password)
+        {
+            var res = username.Split('\\');
+
+            if (res.Count() < 2)
+            {
+                ACUtil.Log(true, "ParsecACPlugin.ParsecClient", "Неверный логин");
+                return false;
+            }
+            var version = TryCall((client) => client.GetVersion());
+
+            return true;
+        }
+
+        public async Task<bool> CheckCredentialsAsync(string username, string password)
+        {
+            var res = username.Split('\\');
+
+            if (res.Count() < 2)
+                return false;
+
+            var version = await TryCall(async (client) => await client.GetVersionAsync());
+
+            return true;
+        }
+
+        public void LockDoor(string doorId, string username, string password, string vmsUsername)
+        {
+            if (Guid.TryParse(doorId, out Guid doorIdGuid))
+            {
+                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (ushort)4));
+                if (res.Result == -1)
+                {
+                    throw new ParsecClientException("Failed to lock the door.");
+                }
+            }
+            else
+            {
+                throw new ParsecClientException("LockDoor: Error parsing Guid. DoorId: " + doorId);
+            }
+        }
+
+        public void Command(string doorId, ParsecAccessControlPlugin.Constants.ControllerCommand.Command command)
+        {
+            if (Guid.TryParse(doorId, out Guid doorIdGuid))
+            {
+                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (ushort)command));
+                if (res.Result == -1)
+                {
+                    throw new ParsecClientException("Failed to unlock the door.");
+                }
+            }
+            else
+            {
+                throw new ParsecClientException("UnlockDoor: Error parsing Guid. DoorId: " + doorId);
+            }
+        }
+
+        public void UnlockDoor(string doorId, string username, string password, string vmsUsername)
+        {
+            if (Guid.TryParse(doorId, out Guid doorIdGuid))
+            {
+                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (ushort)1));
+                if (res.Result == -1)
+                {
+                    throw new ParsecClientException("Failed to unlock the door.");
+                }
+            }
+            else
+            {
+                throw new ParsecClientException("UnlockDoor: Error parsing Guid. DoorId: " + doorId);
+            }
+        }
+
+        public HardwareState GetDoorStatus(string doorId)
+        {
+            if (Guid.TryParse(doorId, out Guid doorIdGuid))
+            {
+                var res = TryCall((client) => client.GetHardwareState(_session.SessionID, new ArrayOfGuid { doorIdGuid }));
+                return res.FirstOrDefault();
+
+            }
+            else
+            {
+                throw new ParsecClientException("GetDoorStatusAsync: Error parsing Guid. DoorId: " + doorId);
+            }
+        }
+        public async Task<GetTerritoriesHierarhyResponse> GetDoorsAsync()
+        {
+            ACUtil.Log(false, "ParsecACPlugin.ParsecClient", "GetDoorsAsync()  _session: " + _session?.SessionID);
+
+            return await TryCall(async (client) => await client.GetTerritoriesHierarhyAsync(_session.SessionID));
+
+        }
+
+        public PersonWithPhoto GetCredentialHolder(string id)
+        {
+            if (Guid.TryParse(id, out Guid idGuid))
+            {
+                return TryCall((client) => client.GetPerson(_session.SessionID, idGuid));
+            }
+            else
+            {
+                throw new ParsecClientException("GetCredentialHolder: Error parsing Guid. Id: " + id);
+            }
+        }
+        public async Task<PersonWithPhoto> GetCredentialHolderAsync(string id)
+        {
+            if (Guid.TryParse(id, out Guid idGuid))
+            {
+                var pers = await TryCall(async (client) => await client.GetPersonAsync(_session.SessionID, idGuid));
+                return pers.Body.GetPersonResult;
+            }
+            else
+            {
+                throw new ParsecClientException("GetCredentialHolderAsync: Error parsing Guid. Id: " + id);
+            }
+        }
+
+        public List<Person> SearchCredentialHolders(string searchString)
+        {
+            List<Person> res = new List<Person>();
+
+            if (searchString == string.Empty || searchString == "")
+                return TryCall((client) => client.GetOrgUnitsHierarhyWithPersons(_session.SessionID).Where(x => x is Person).Cast<Person>().ToList());
+            else
+            {
+                res.AddRange(TryCall((client) => client.FindPeople(_session.SessionID, searchString, "", "").ToList()));
+                res.AddRange(TryCall((client) => client.FindPeople(_session.SessionID, "", searchString, "").ToList()));
+                res.AddRange(TryCall((client) => client.FindPeople(_session.SessionID, "", "", searchString).ToList()));
+
+                return res;
+            }
+        }
+        private IntegrationServiceSoapClient GetClient()
+        {
+            lock (_clientLock)
+            {
+                if (_client == null || _client.State == CommunicationState.Faulted)
+                {
+
+                    ACUtil.Log(false, "ParsecACPlugin.GetClient ", $"{_systemProperties?.Address}:{_systemProperties?.Port}");
+
+                    var url = new UriBuilder(
+                        "http",
+                        _systemProperties.Address,
+                        _systemProperties.Port,
+                        "/IntegrationService/IntegrationService.asmx").Uri;
+
+                    ACUtil.Log(false, "ParsecACPlugin.GetClient ", $"{_systemProperties.Address}:{_systemProperties.Port}, url: {url.AbsoluteUri}");
+
+                    _client = new IntegrationServiceSoapClient(_binding, new EndpointAddress(url));
+
+                }
+
+                if (_session == null || _session.SessionID == Guid.Empty)
+                {
+                    OpenSession();
+                }
+
+                return _client;
+            }
+        }
+        private void OpenSession()
+
+        {
+            var res = _systemProperties.AdminUser.Split('\\');
+
+            if (res.Count() < 2)
+            {
+                throw new ParsecClientException("Failed OpenSession. Invalid login. Domen = " + res[0]);
+            }
+
+            var response = _client.OpenSession(res[0], res[1], _systemProperties.AdminPassword);
+            if (response.Value == null) throw new ParsecClientException("Failed OpenSession. Domen = " + res[0] + ", login = " + res[1]);
+
+            _session = response.Value;
+        }
+
+        private T TryCall<T>(Func<IntegrationServiceSoapClient, T> call)
+        {
+            try
+            {
+                IntegrationServiceSoapClient client = GetClient();
+                return call(client);
+            }
+            catch (TimeoutException ex)
+            {
+                throw new ParsecClientException("Timeout communicating with the Parsec Integration server.", ex);
+            }
+            catch (CommunicationException ex)
+            {
+                throw new ParsecClientException("Error communicating with the Parsec Integration server.", ex);
+            }
+        }
+        private async Task TryCall(Func<IntegrationServiceSoapClient, Task> call)
+        {
+            try
+            {
+                IntegrationServiceSoapClient client = GetClient();
+                await call(client);
+            }
+            catch (TimeoutException ex)
+            {
+                throw new ParsecClientException("Timeout communicating with the Parsec Integration server.", ex);
+            }
+            catch (CommunicationException ex)
+            {
+                throw new ParsecClientException("Error communicating with the Parsec Integration server.", ex);
+            }
+        }
+        private async Task<T> TryCall<T>(Func<IntegrationServiceSoapClient, Task<T>> call)
+        {
+            try
+            {
+                IntegrationServiceSoapClient client = GetClient();
+                return await call(client);
+            }
+            catch (TimeoutException ex)
+            {
+                throw new ParsecClientException("Timeout communicating with the Parsec Integration server.", ex);
+            }
+            catch (CommunicationException ex)
+            {
+                throw new ParsecClientException("Error communicating with the Parsec Integration server.", ex);
+            }
+        }
+    }
+}
