@@ -224,7 +224,7 @@ namespace ParsecAccessControl.Client
 
         internal TransactionType[] GetTransactionTypes()
         {
-            return _client.GetTransactionTypes(_session.SessionID, _filterEvent);
+            return TryCall((client) => client.GetTransactionTypes(_session.SessionID, _filterEvent));
         }
 
         public void Close()

@@ -10,6 +10,7 @@ namespace ParsecAccessControl.WebIntegrationService {
         public IntegrationServiceSoapClient() {
         }
         
+#if NETFRAMEWORK // configuration-file endpoints exist only in the .NET Framework WCF client
         public IntegrationServiceSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -21,6 +22,7 @@ namespace ParsecAccessControl.WebIntegrationService {
         public IntegrationServiceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public IntegrationServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
