@@ -19,6 +19,12 @@ namespace ParsecIntegrationService
         [OperationContract(Action = Ns + "/OpenSession")]
         SessionResult OpenSession(string domain, string userName, string password);
 
+        [OperationContract(Action = Ns + "/ContinueSession")]
+        int ContinueSession(Guid sessionID);
+
+        [OperationContract(Action = Ns + "/CloseSession")]
+        void CloseSession(Guid sessionID);
+
         [OperationContract(Action = Ns + "/GetTerritoriesHierarhy")]
         Territory[] GetTerritoriesHierarhy(Guid sessionID);
 

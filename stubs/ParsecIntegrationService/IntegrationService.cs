@@ -1,5 +1,6 @@
 // Stand-in for the Parsec Integration Service: does the work of the operations that ParsecClient calls
-// on the data that it reads from its JSON data file at start.
+// on the data that it reads from its JSON data file at start. Sessions live while it runs; a call with a session
+// that it did not open, or has closed, gets no data (null), or Result -1 where a result is returned.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,6 +54,7 @@ namespace ParsecIntegrationService
     public class IntegrationService : IIntegrationService
     {
         private readonly ParsecData _data;
+        private readonly HashSet<Guid> _sessions = new HashSet<Guid>();
 
         public IntegrationService(ParsecData data)
         {
@@ -65,13 +67,23 @@ namespace ParsecIntegrationService
         {
             if (!_data.Users.Any(u => u.Domain == domain && u.Name == userName && u.Password == password))
                 return new SessionResult { Result = -1, ErrorMessage = "Invalid user name or password." };
-            return new SessionResult { Value = new Session { SessionID = Guid.NewGuid() } };
+            var session = new Session { SessionID = Guid.NewGuid() };
+            lock (_sessions) _sessions.Add(session.SessionID);
+            return new SessionResult { Value = session };
         }
 
-        public Territory[] GetTerritoriesHierarhy(Guid sessionID) => _data.Territories.ToArray<Territory>();
+        public int ContinueSession(Guid sessionID) => Valid(sessionID) ? 0 : -1;
+
+        public void CloseSession(Guid sessionID)
+        {
+            lock (_sessions) _sessions.Remove(sessionID);
+        }
+
+        public Territory[] GetTerritoriesHierarhy(Guid sessionID) => Valid(sessionID) ? _data.Territories.ToArray<Territory>() : null;
 
         public HardwareState[] GetHardwareState(Guid sessionID, ArrayOfGuid territoryIDs)
         {
+            if (!Valid(sessionID)) return null;
             lock (_data)
             {
                 return _data.Territories.Where(t => territoryIDs.Contains(t.ID))
@@ -85,8 +97,8 @@ namespace ParsecIntegrationService
             {
                 var door = _data.Territories.FirstOrDefault(t => t.ID == territoryID);
                 var action = _data.Commands.FirstOrDefault(c => c.Command == command);
-                if (door == null || action == null)
-                    return new BaseResult { Result = -1, ErrorMessage = "Unknown territory or command." };
+                if (!Valid(sessionID) || door == null || action == null)
+                    return new BaseResult { Result = -1, ErrorMessage = "Unknown session, territory or command." };
                 door.State = action.State;
                 _data.Events.Add(new HardwareEvent
                 {
@@ -102,7 +114,7 @@ namespace ParsecIntegrationService
 
         public ArrayOfString GetHardwareEvents(Guid sessionID, int fromIndex)
         {
-            return EventsAfter(fromIndex, e => new
+            return EventsAfter(sessionID, fromIndex, e => new
             {
                 e.ID, e.Index, e.Date, e.Component, e.Code, e.User, Territories = new[] { e.Component }
             });
@@ -110,7 +122,7 @@ namespace ParsecIntegrationService
 
         public ArrayOfString GetHardwareEventsResolved(Guid sessionID, int fromIndex)
         {
-            return EventsAfter(fromIndex, e => new
+            return EventsAfter(sessionID, fromIndex, e => new
             {
                 e.ID,
                 e.Index,
@@ -125,7 +137,7 @@ namespace ParsecIntegrationService
         public PersonWithPhoto GetPerson(Guid sessionID, Guid personID)
         {
             var p = _data.Persons.FirstOrDefault(x => x.ID == personID);
-            return p == null ? null : new PersonWithPhoto
+            return p == null || !Valid(sessionID) ? null : new PersonWithPhoto
             {
                 ID = p.ID, LAST_NAME = p.LAST_NAME, FIRST_NAME = p.FIRST_NAME, MIDDLE_NAME = p.MIDDLE_NAME, ORG_ID = p.ORG_ID
             };
@@ -133,22 +145,23 @@ namespace ParsecIntegrationService
 
         public BaseObject[] GetOrgUnitsHierarhyWithPersons(Guid sessionID)
         {
-            return _data.OrgUnits.Concat<BaseObject>(_data.Persons).ToArray();
+            return Valid(sessionID) ? _data.OrgUnits.Concat<BaseObject>(_data.Persons).ToArray() : null;
         }
 
         public Person[] FindPeople(Guid sessionID, string lastname, string firstname, string middlename)
         {
-            return _data.Persons.Where(p => StartsWith(p.LAST_NAME, lastname) && StartsWith(p.FIRST_NAME, firstname)
+            return !Valid(sessionID) ? null : _data.Persons.Where(p => StartsWith(p.LAST_NAME, lastname) && StartsWith(p.FIRST_NAME, firstname)
                 && StartsWith(p.MIDDLE_NAME, middlename)).ToArray();
         }
 
         public TransactionType[] GetTransactionTypes(Guid sessionID, long classMask)
         {
-            return _data.TransactionTypes.Where(t => (t.CLASS_MASK & classMask) != 0).ToArray();
+            return Valid(sessionID) ? _data.TransactionTypes.Where(t => (t.CLASS_MASK & classMask) != 0).ToArray() : null;
         }
 
-        private ArrayOfString EventsAfter(int fromIndex, Func<HardwareEvent, object> toJson)
+        private ArrayOfString EventsAfter(Guid sessionID, int fromIndex, Func<HardwareEvent, object> toJson)
         {
+            if (!Valid(sessionID)) return null;
             lock (_data)
             {
                 var result = new ArrayOfString();
@@ -156,6 +169,11 @@ namespace ParsecIntegrationService
                     .Select(e => JsonSerializer.Serialize(toJson(e))));
                 return result;
             }
+        }
+
+        private bool Valid(Guid sessionID)
+        {
+            lock (_sessions) return _sessions.Contains(sessionID);
         }
 
         private static bool StartsWith(string name, string text)

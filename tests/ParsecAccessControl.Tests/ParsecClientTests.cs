@@ -28,14 +28,16 @@ namespace ParsecAccessControl.Tests
         }
 
         [Fact]
-        public async Task CheckCredentialsNeedsDomainUserForm()
+        public async Task CheckCredentialsNeedsDomainUserFormAndTheUsersPassword()
         {
             var client = _server.Client();
 
-            Assert.True(client.CheckCredentials(@"TEST\someone", "x"));
-            Assert.True(await client.CheckCredentialsAsync(@"TEST\someone", "x"));
-            Assert.False(client.CheckCredentials("someone", "x"));
-            Assert.False(await client.CheckCredentialsAsync("someone", "x"));
+            Assert.True(client.CheckCredentials(@"TEST\admin", "secret"));
+            Assert.True(await client.CheckCredentialsAsync(@"TEST\admin", "secret"));
+            Assert.False(client.CheckCredentials(@"TEST\admin", "x"));
+            Assert.False(await client.CheckCredentialsAsync(@"TEST\admin", "x"));
+            Assert.False(client.CheckCredentials("admin", "secret"));
+            Assert.False(await client.CheckCredentialsAsync("admin", "secret"));
         }
 
         [Fact]
@@ -66,6 +68,28 @@ namespace ParsecAccessControl.Tests
             Assert.Equal(2, client.GetDoorStatus(DoorA).State);
             client.Command(DoorA, ControllerCommand.Command.Unlock);
             Assert.Equal(1, client.GetDoorStatus(DoorA).State);
+        }
+
+        [Fact]
+        public async Task ReopensTheSessionAfterTheServerRestarts()
+        {
+            var port = FreePort();
+            var client = _server.Client(port: port);
+            var app = await ParsecServerFixture.StartServerAsync(port);
+            Assert.Equal(16, client.GetDoorStatus(DoorB).State);
+            await app.StopAsync();
+            await app.DisposeAsync();
+
+            app = await ParsecServerFixture.StartServerAsync(port);
+            try
+            {
+                Assert.Equal(16, client.GetDoorStatus(DoorB).State);
+            }
+            finally
+            {
+                await app.StopAsync();
+                await app.DisposeAsync();
+            }
         }
 
         [Fact]

@@ -19,13 +19,19 @@ namespace ParsecAccessControl.Tests
 
         public async Task InitializeAsync()
         {
-            _app = ParsecIntegrationService.Program.Build(new[]
+            _app = await StartServerAsync(0);
+            Port = new Uri(_app.Urls.First()).Port;
+        }
+
+        public static async Task<WebApplication> StartServerAsync(int port)
+        {
+            var app = ParsecIntegrationService.Program.Build(new[]
             {
-                "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default", "Warning",
+                "--urls", "http://127.0.0.1:" + port, "--Logging:LogLevel:Default", "Warning",
                 "--data", Path.Combine(AppContext.BaseDirectory, "parsec-test-data.json")
             });
-            await _app.StartAsync();
-            Port = new Uri(_app.Urls.First()).Port;
+            await app.StartAsync();
+            return app;
         }
 
         public async Task DisposeAsync()

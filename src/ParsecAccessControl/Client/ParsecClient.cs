@@ -259,8 +259,10 @@ namespace ParsecAccessControl.Client
                 return false;
             }
             var version = TryCall((client) => client.GetVersion());
+            var session = TryCall((client) => client.OpenSession(res[0], res[1], password)).Value;
+            if (session != null) TryCall((client) => { client.CloseSession(session.SessionID); return session; });
 
-            return true;
+            return session != null;
         }
 
         public async Task<bool> CheckCredentialsAsync(string username, string password)
@@ -271,8 +273,10 @@ namespace ParsecAccessControl.Client
                 return false;
 
             var version = await TryCall(async (client) => await client.GetVersionAsync());
+            var session = (await TryCall(async (client) => await client.OpenSessionAsync(res[0], res[1], password))).Body.OpenSessionResult.Value;
+            if (session != null) await TryCall(async (client) => await client.CloseSessionAsync(session.SessionID));
 
-            return true;
+            return session != null;
         }
 
         public void LockDoor(string doorId, string username, string password, string vmsUsername)
@@ -380,7 +384,7 @@ namespace ParsecAccessControl.Client
                 res.AddRange(TryCall((client) => client.FindPeople(_session.SessionID, "", searchString, "").ToList()));
                 res.AddRange(TryCall((client) => client.FindPeople(_session.SessionID, "", "", searchString).ToList()));
 
-                return res;
+                return res.GroupBy(x => x.ID).Select(x => x.First()).ToList();
             }
         }
         private IntegrationServiceSoapClient GetClient()
@@ -404,7 +408,7 @@ namespace ParsecAccessControl.Client
 
                 }
 
-                if (_session == null || _session.SessionID == Guid.Empty)
+                if (_session == null || _session.SessionID == Guid.Empty || _client.ContinueSession(_session.SessionID) != 0)
                 {
                     OpenSession();
                 }
