@@ -52,9 +52,9 @@ namespace ParsecAccessControl.Client
         public event EventHandler<AlarmClearedEventArgs> AlarmCleared = delegate { };
         #endregion
 
-        Dictionary<Guid, HardwareState> stateTerritory = new Dictionary<Guid, HardwareState>();
+        Dictionary<Guid, HardwareState> doorStates = new Dictionary<Guid, HardwareState>();
 
-        ArrayOfGuid guids = new ArrayOfGuid();
+        ArrayOfGuid doorIds = new ArrayOfGuid();
 
         public ParsecClient(SystemProperties systemProperties)
         {
@@ -108,7 +108,7 @@ namespace ParsecAccessControl.Client
                         Connected(this, EventArgs.Empty);
 
 
-                        stateTerritory.Clear();
+                        doorStates.Clear();
 
                         var res = await GetDoorsAsync();
 
@@ -116,75 +116,75 @@ namespace ParsecAccessControl.Client
 
                         foreach (var door in doors)
                         {
-                            if (stateTerritory.ContainsKey(door.ID)) continue;
-                            stateTerritory.Add(door.ID, new HardwareState());
-                            stateTerritory[door.ID].State = 0x40000000;
-                            stateTerritory[door.ID].TerritoryID = door.ID;
+                            if (doorStates.ContainsKey(door.ID)) continue;
+                            doorStates.Add(door.ID, new HardwareState());
+                            doorStates[door.ID].State = 0x40000000;
+                            doorStates[door.ID].TerritoryID = door.ID;
                         }
 
-                        guids.Clear();
+                        doorIds.Clear();
 
-                        guids.AddRange(stateTerritory.Select(x => x.Key));
+                        doorIds.AddRange(doorStates.Select(x => x.Key));
                     }
 
-                    HardwareState[] states = _client.GetHardwareState(_session.SessionID, guids);
+                    HardwareState[] states = _client.GetHardwareState(_session.SessionID, doorIds);
 
-                    var staetChanged = new List<ACState>();
+                    var changedStates = new List<ACState>();
 
                     foreach (HardwareState state in states)
                     {
-                        if (!stateTerritory.ContainsKey(state.TerritoryID)) continue;
-                        if (stateTerritory[state.TerritoryID].State == state.State) continue;
-                        stateTerritory[state.TerritoryID].State = state.State;
-                        staetChanged.Add(TypeConverter.ToACState(stateTerritory[state.TerritoryID]));
+                        if (!doorStates.ContainsKey(state.TerritoryID)) continue;
+                        if (doorStates[state.TerritoryID].State == state.State) continue;
+                        doorStates[state.TerritoryID].State = state.State;
+                        changedStates.Add(TypeConverter.ToACState(doorStates[state.TerritoryID]));
                     }
 
 
-                    if (staetChanged.Count > 0)
+                    if (changedStates.Count > 0)
                     {
-                        StateChanged(this, new StateChangedEventArgs(staetChanged));
+                        StateChanged(this, new StateChangedEventArgs(changedStates));
                     }
 
 
-                    ArrayOfString data = _client.GetHardwareEvents(_session.SessionID, _eventMonitorIndex);
-                    ArrayOfString data_resolved = _client.GetHardwareEventsResolved(_session.SessionID, _eventMonitorIndex);
+                    ArrayOfString events = _client.GetHardwareEvents(_session.SessionID, _eventMonitorIndex);
+                    ArrayOfString resolvedEvents = _client.GetHardwareEventsResolved(_session.SessionID, _eventMonitorIndex);
 
-                    for (int i = 0; i < data.Count; i++)
+                    for (int i = 0; i < events.Count; i++)
                     {
-                        dynamic json = DynamicJson.Parse(data[i]);
-                        dynamic json_resolved = DynamicJson.Parse(data_resolved[i]);
+                        dynamic json = DynamicJson.Parse(events[i]);
+                        dynamic resolvedJson = DynamicJson.Parse(resolvedEvents[i]);
 
 
-                        if (json.ID != json_resolved.ID) throw new Exception("Несовпадение ID события!");
+                        if (json.ID != resolvedJson.ID) throw new Exception("Несовпадение ID события!");
 
-                        if (json.Index != json_resolved.Index) throw new Exception("Несовпадение индекса события!");
+                        if (json.Index != resolvedJson.Index) throw new Exception("Несовпадение индекса события!");
 
-                        if (json.Date != json_resolved.Date) throw new Exception("Несовпадение даты события!");
+                        if (json.Date != resolvedJson.Date) throw new Exception("Несовпадение даты события!");
 
-                        if (json.Component != json_resolved.Component.Raw) throw new Exception("Несовпадение источника события!");
+                        if (json.Component != resolvedJson.Component.Raw) throw new Exception("Несовпадение источника события!");
 
                         DateTime eventDate = DateTime.Parse(json.Date).ToLocalTime();
 
                         try
                         {
-                            string TerritoriesId = json_resolved.Territories[0]?.Raw;
-                            string codeId = json_resolved.Code.Raw.ToString();
-                            string userId = json_resolved.User.Raw.ToString();
+                            string territoryId = resolvedJson.Territories[0]?.Raw;
+                            string codeId = resolvedJson.Code.Raw.ToString();
+                            string userId = resolvedJson.User.Raw.ToString();
 
-                            Guid UserID = Guid.Empty;
+                            Guid userGuid = Guid.Empty;
 
                             try
                             {
-                                UserID = new Guid(userId);
+                                userGuid = new Guid(userId);
                             }
                             catch { }
 
 
-                            ACEvent acEvent = TypeConverter.ToACEvent(codeId, TerritoriesId, eventDate, null, json_resolved.Code.Resolved, null);
+                            ACEvent acEvent = TypeConverter.ToACEvent(codeId, territoryId, eventDate, null, resolvedJson.Code.Resolved, null);
 
-                            if (UserID != Guid.Empty)
+                            if (userGuid != Guid.Empty)
                             {
-                                acEvent = TypeConverter.ToACEvent(codeId, TerritoriesId, eventDate, null, json_resolved.Code.Resolved, new List<string>() { userId });
+                                acEvent = TypeConverter.ToACEvent(codeId, territoryId, eventDate, null, resolvedJson.Code.Resolved, new List<string>() { userId });
                             }
                             EventTriggered(this, new EventTriggeredEventArgs(acEvent));
                         }
@@ -251,15 +251,15 @@ namespace ParsecAccessControl.Client
 
         public bool CheckCredentials(string username, string password)
         {
-            var res = username.Split('\\');
+            var loginParts = username.Split('\\');
 
-            if (res.Count() < 2)
+            if (loginParts.Count() < 2)
             {
                 ACUtil.Log(true, "ParsecACPlugin.ParsecClient", "Неверный логин");
                 return false;
             }
             var version = TryCall((client) => client.GetVersion());
-            var session = TryCall((client) => client.OpenSession(res[0], res[1], password)).Value;
+            var session = TryCall((client) => client.OpenSession(loginParts[0], loginParts[1], password)).Value;
             if (session != null) TryCall((client) => { client.CloseSession(session.SessionID); return session; });
 
             return session != null;
@@ -267,13 +267,13 @@ namespace ParsecAccessControl.Client
 
         public async Task<bool> CheckCredentialsAsync(string username, string password)
         {
-            var res = username.Split('\\');
+            var loginParts = username.Split('\\');
 
-            if (res.Count() < 2)
+            if (loginParts.Count() < 2)
                 return false;
 
             var version = await TryCall(async (client) => await client.GetVersionAsync());
-            var session = (await TryCall(async (client) => await client.OpenSessionAsync(res[0], res[1], password))).Body.OpenSessionResult.Value;
+            var session = (await TryCall(async (client) => await client.OpenSessionAsync(loginParts[0], loginParts[1], password))).Body.OpenSessionResult.Value;
             if (session != null) await TryCall(async (client) => await client.CloseSessionAsync(session.SessionID));
 
             return session != null;
@@ -363,8 +363,8 @@ namespace ParsecAccessControl.Client
         {
             if (Guid.TryParse(id, out Guid idGuid))
             {
-                var pers = await TryCall(async (client) => await client.GetPersonAsync(_session.SessionID, idGuid));
-                return pers.Body.GetPersonResult;
+                var response = await TryCall(async (client) => await client.GetPersonAsync(_session.SessionID, idGuid));
+                return response.Body.GetPersonResult;
             }
             else
             {
@@ -419,15 +419,15 @@ namespace ParsecAccessControl.Client
         private void OpenSession()
 
         {
-            var res = _systemProperties.AdminUser.Split('\\');
+            var loginParts = _systemProperties.AdminUser.Split('\\');
 
-            if (res.Count() < 2)
+            if (loginParts.Count() < 2)
             {
-                throw new ParsecClientException("Failed OpenSession. Invalid login. Domen = " + res[0]);
+                throw new ParsecClientException("Failed OpenSession. Invalid login. Domen = " + loginParts[0]);
             }
 
-            var response = _client.OpenSession(res[0], res[1], _systemProperties.AdminPassword);
-            if (response.Value == null) throw new ParsecClientException("Failed OpenSession. Domen = " + res[0] + ", login = " + res[1]);
+            var response = _client.OpenSession(loginParts[0], loginParts[1], _systemProperties.AdminPassword);
+            if (response.Value == null) throw new ParsecClientException("Failed OpenSession. Domen = " + loginParts[0] + ", login = " + loginParts[1]);
 
             _session = response.Value;
         }
