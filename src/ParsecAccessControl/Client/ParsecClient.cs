@@ -7,13 +7,14 @@ using System.Threading.Tasks;
 using ParsecAccessControl.WebIntegrationService;
 using ParsecAccessControlPlugin.Client;
 using ParsecAccessControlPlugin.Configuration;
+using ParsecAccessControlPlugin.Constants;
 using VideoOS.Platform.AccessControl.Plugin;
 
 namespace ParsecAccessControl.Client
 {
     internal class ParsecClient
     {
-        #region Termsmaska sobitiy
+        #region Event mask
         private static uint _criticalEvents = 0x00000010;
         private static uint _guardFireAlarm = 0x00000020;
         private static uint _noAccess = 0x00000040;
@@ -258,7 +259,7 @@ namespace ParsecAccessControl.Client
                 ACUtil.Log(true, "ParsecACPlugin.ParsecClient", "Неверный логин");
                 return false;
             }
-            var version = TryCall((client) => client.GetVersion());
+            TryCall((client) => client.GetVersion());
             var session = TryCall((client) => client.OpenSession(loginParts[0], loginParts[1], password)).Value;
             if (session != null) TryCall((client) => { client.CloseSession(session.SessionID); return session; });
 
@@ -272,7 +273,7 @@ namespace ParsecAccessControl.Client
             if (loginParts.Count() < 2)
                 return false;
 
-            var version = await TryCall(async (client) => await client.GetVersionAsync());
+            await TryCall(async (client) => await client.GetVersionAsync());
             var session = (await TryCall(async (client) => await client.OpenSessionAsync(loginParts[0], loginParts[1], password))).Body.OpenSessionResult.Value;
             if (session != null) await TryCall(async (client) => await client.CloseSessionAsync(session.SessionID));
 
@@ -283,7 +284,7 @@ namespace ParsecAccessControl.Client
         {
             if (Guid.TryParse(doorId, out Guid doorIdGuid))
             {
-                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (ushort)4));
+                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (int)ControllerCommand.Command.Lock));
                 if (res.Result == -1)
                 {
                     throw new ParsecClientException("Failed to lock the door.");
@@ -295,7 +296,7 @@ namespace ParsecAccessControl.Client
             }
         }
 
-        public void Command(string doorId, ParsecAccessControlPlugin.Constants.ControllerCommand.Command command)
+        public void Command(string doorId, ControllerCommand.Command command)
         {
             if (Guid.TryParse(doorId, out Guid doorIdGuid))
             {
@@ -315,7 +316,7 @@ namespace ParsecAccessControl.Client
         {
             if (Guid.TryParse(doorId, out Guid doorIdGuid))
             {
-                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (ushort)1));
+                var res = TryCall((client) => client.SendHardwareCommand(_session.SessionID, doorIdGuid, (int)ControllerCommand.Command.Unlock));
                 if (res.Result == -1)
                 {
                     throw new ParsecClientException("Failed to unlock the door.");
@@ -331,8 +332,7 @@ namespace ParsecAccessControl.Client
         {
             if (Guid.TryParse(doorId, out Guid doorIdGuid))
             {
-                var res = TryCall((client) => client.GetHardwareState(_session.SessionID, new ArrayOfGuid { doorIdGuid }));
-                return res.FirstOrDefault();
+                return TryCall((client) => client.GetHardwareState(_session.SessionID, new ArrayOfGuid { doorIdGuid })).FirstOrDefault();
 
             }
             else
@@ -376,7 +376,7 @@ namespace ParsecAccessControl.Client
         {
             List<Person> res = new List<Person>();
 
-            if (searchString == string.Empty || searchString == "")
+            if (searchString == string.Empty)
                 return TryCall((client) => client.GetOrgUnitsHierarhyWithPersons(_session.SessionID).Where(x => x is Person).Cast<Person>().ToList());
             else
             {
