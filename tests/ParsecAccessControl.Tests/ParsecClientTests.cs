@@ -162,17 +162,31 @@ namespace ParsecAccessControl.Tests
         }
 
         [Fact]
-        public void MonitoringReportsDisconnectedWhenTheServerRefusesOrIsUnreachable()
+        public async Task MonitoringReportsConnectedOnceTheServerAnswersAndDisconnectedWhenItStops()
         {
-            foreach (var client in new[] { _server.Client(adminPassword: "wrong"), _server.Client(port: FreePort()) })
+            var port = FreePort();
+            var clients = new[] { _server.Client(adminPassword: "wrong"), _server.Client(port: port) };
+            var connected = new int[2];
+            var disconnected = new int[2];
+            for (int i = 0; i < 2; i++)
             {
-                var disconnected = 0;
-                client.Disconnected += (s, e) => Interlocked.Increment(ref disconnected);
-
-                client.StartEventPolling();
-                ParsecServerFixture.WaitUntil(() => disconnected > 0);
-                client.StopEventPolling();
+                var n = i;
+                clients[n].Connected += (s, e) => Interlocked.Increment(ref connected[n]);
+                clients[n].Disconnected += (s, e) => Interlocked.Increment(ref disconnected[n]);
+                clients[n].StartEventPolling();
             }
+            Thread.Sleep(500);
+            Assert.Equal(new[] { 0, 0, 0, 0 }, connected.Concat(disconnected));
+
+            var app = await ParsecServerFixture.StartServerAsync(port);
+            ParsecServerFixture.WaitUntil(() => connected[1] == 1);
+            await app.StopAsync();
+            await app.DisposeAsync();
+            ParsecServerFixture.WaitUntil(() => disconnected[1] == 1);
+            Thread.Sleep(500);
+            foreach (var client in clients) client.StopEventPolling();
+
+            Assert.Equal(new[] { 0, 1, 0, 1 }, connected.Concat(disconnected));
         }
 
         [Fact]

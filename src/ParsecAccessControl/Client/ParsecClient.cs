@@ -105,10 +105,6 @@ namespace ParsecAccessControl.Client
                 {
                     if (!_connected)
                     {
-                        _connected = true;
-                        Connected(this, EventArgs.Empty);
-
-
                         doorStates.Clear();
 
                         var res = await GetDoorsAsync();
@@ -126,6 +122,9 @@ namespace ParsecAccessControl.Client
                         doorIds.Clear();
 
                         doorIds.AddRange(doorStates.Select(x => x.Key));
+
+                        _connected = true;
+                        Connected(this, EventArgs.Empty);
                     }
 
                     HardwareState[] states = _client.GetHardwareState(_session.SessionID, doorIds);
@@ -189,9 +188,9 @@ namespace ParsecAccessControl.Client
                             }
                             EventTriggered(this, new EventTriggeredEventArgs(acEvent));
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-                            continue;
+                            ACUtil.Log(true, "ParsecACPlugin.ParsecClient", "Event " + json.ID + " skipped: " + ex.Message);
                         }
 
                         _eventMonitorIndex = int.Parse(json.Index.ToString());
