@@ -10,7 +10,7 @@ using ParsecAccessControlPlugin.Constants;
 
 var usage = "usage: ADDRESS PORT DOMAIN\\USER PASSWORD check USER PASSWORD | doors | status DOOR_ID | lock DOOR_ID | unlock DOOR_ID"
     + " | command DOOR_ID COMMAND | person PERSON_ID | search [TEXT] | types | watch SECONDS";
-if (args.Length < 5)
+if (args.Length < 5 || !int.TryParse(args[1], out var port))
 {
     Console.Error.WriteLine(usage);
     return 2;
@@ -19,7 +19,7 @@ if (args.Length < 5)
 var client = new ParsecClient(new SystemProperties
 {
     Address = args[0],
-    Port = int.Parse(args[1]),
+    Port = port,
     AdminUser = args[2],
     AdminPassword = args[3],
     EventPollingPeriodMs = 1000
@@ -60,7 +60,8 @@ try
             Console.WriteLine("unlocked");
             break;
         case "command":
-            client.Command(Arg(5), Enum.Parse<ControllerCommand.Command>(Arg(6), true));
+            if (!Enum.TryParse(Arg(6), true, out ControllerCommand.Command command)) goto default;
+            client.Command(Arg(5), command);
             Console.WriteLine("sent");
             break;
         case "person":
@@ -76,8 +77,9 @@ try
                 Console.WriteLine($"{type.ID} {type.NAME}");
             break;
         case "watch":
+            if (!double.TryParse(Arg(5), out var seconds)) goto default;
             client.StartEventPolling();
-            Thread.Sleep(TimeSpan.FromSeconds(double.Parse(Arg(5))));
+            Thread.Sleep(TimeSpan.FromSeconds(seconds));
             client.StopEventPolling();
             client.Close();
             break;
