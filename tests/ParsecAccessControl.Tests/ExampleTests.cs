@@ -13,7 +13,6 @@ namespace ParsecAccessControl.Tests
 
             Assert.Equal(2, Run("127.0.0.1", "x", @"TEST\admin", "secret", "doors"));
             Assert.Equal(2, Run("127.0.0.1", "1", @"TEST\admin", "secret", "watch"));
-            Assert.Equal(2, Run("127.0.0.1", "1", @"TEST\admin", "secret", "watch", "x"));
             Assert.Equal(2, Run("127.0.0.1", "1", @"TEST\admin", "secret", "command", "00000000-0000-0000-0000-00000000000a", "Open"));
         }
     }

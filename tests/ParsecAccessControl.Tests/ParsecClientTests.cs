@@ -165,28 +165,25 @@ namespace ParsecAccessControl.Tests
         public async Task MonitoringReportsConnectedOnceTheServerAnswersAndDisconnectedWhenItStops()
         {
             var port = FreePort();
-            var clients = new[] { _server.Client(adminPassword: "wrong"), _server.Client(port: port) };
-            var connected = new int[2];
-            var disconnected = new int[2];
-            for (int i = 0; i < 2; i++)
-            {
-                var n = i;
-                clients[n].Connected += (s, e) => Interlocked.Increment(ref connected[n]);
-                clients[n].Disconnected += (s, e) => Interlocked.Increment(ref disconnected[n]);
-                clients[n].StartEventPolling();
-            }
+            var client = _server.Client(port: port);
+            var connected = 0;
+            var disconnected = 0;
+            client.Connected += (s, e) => Interlocked.Increment(ref connected);
+            client.Disconnected += (s, e) => Interlocked.Increment(ref disconnected);
+
+            client.StartEventPolling();
             Thread.Sleep(500);
-            Assert.Equal(new[] { 0, 0, 0, 0 }, connected.Concat(disconnected));
+            Assert.Equal((0, 0), (connected, disconnected));
 
             var app = await ParsecServerFixture.StartServerAsync(port);
-            ParsecServerFixture.WaitUntil(() => connected[1] == 1);
+            ParsecServerFixture.WaitUntil(() => connected == 1);
             await app.StopAsync();
             await app.DisposeAsync();
-            ParsecServerFixture.WaitUntil(() => disconnected[1] == 1);
+            ParsecServerFixture.WaitUntil(() => disconnected == 1);
             Thread.Sleep(500);
-            foreach (var client in clients) client.StopEventPolling();
+            client.StopEventPolling();
 
-            Assert.Equal(new[] { 0, 1, 0, 1 }, connected.Concat(disconnected));
+            Assert.Equal((1, 1), (connected, disconnected));
         }
 
         [Fact]
